@@ -9,7 +9,6 @@ public class CallingAds : MonoBehaviour {
 	}
 	public void Show_Interstitials()
 	{
-		
-		
+		MoPubManager.Show_Interstitial(MoPubManager.interstitial_MM);
 	}
 }
